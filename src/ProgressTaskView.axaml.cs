@@ -11,7 +11,7 @@ namespace butil_ui.Controls
     {
         public ProgressTaskView()
         {
-            InitializeComponent(true);
+            InitializeComponent();
         }
 
         public void InitializeComponent(bool loadXaml = true)
